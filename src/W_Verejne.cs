@@ -197,6 +197,7 @@ public partial class W_Verejne : VO.DataWindow
 		// payer has none, so the moved record gets the next sequence number, e.g. existing 0 and 1
 		// give 2.
 		cQry += ",rodcis1=(select case when max(rodcis1) is null then 0 else max(rodcis1)+1 end from " + (string)G.G_FORMAT[0] + " where rodcis=" + Core.AllTrim(RT.Str(nRow)) + ")";
+		cQry += ",tmst='" + SqlText(tmNew) + "'";
 		cQry += " where tmst='" + SqlText((string)ServerGet("tmst")) + "'";
 
 		if (!(bool)RT.Send(Owner, "StmtExec", cQry))
