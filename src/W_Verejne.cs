@@ -10,21 +10,6 @@ public partial class W_Verejne : VO.DataWindow
 	private const int YesNoQuestionBox = 36;
 	private const int ReplyYes = 6;
 
-	public W_Verejne(__Usual oOwner, __Usual oServer) : base(oOwner)
-	{
-		VO.Menu oMenu = new VO.Menu();
-
-		oMenu.AppendItem("Objekt", "Daňový", "ZmenaObjektuNaDanovyPopl");
-		oMenu.AppendItem("Objekt", "Nedaňový", "ZmenaObjektuNaNedanovyPopl");
-		oMenu.AppendItem("Objekt", "Zmena vlastníka", "PoplZmenaVlastnika");
-		oMenu.AppendItem("Rôzne", "Vymaž vetu", "Rôzne_Vymaž_vetu");
-		oMenu.AppendItem("Rôzne", "Riadok", "Rôzne_Riadok");
-		oMenu.AppendItem("Rôzne", "Obraz", "Rôzne_Obraz");
-		Menu = oMenu;
-		Caption = "Verejné " + G.FORMATNAME;
-		Use(oServer);
-	}
-
 	private static __Usual AsUsual(object value)
 	{
 		return new __Usual(value);
@@ -295,30 +280,6 @@ public partial class W_Verejne : VO.DataWindow
 		RT.Send(AsUsual(G.oHodinyOkno), "hide");
 
 		return AsUsual(this);
-	}
-
-	// The browse view: the records as rows.
-	[XSharp.Internal.ClipperCallingConvention(new string[] { })]
-	public virtual __Usual Rôzne_Riadok(params __Usual[] s)
-	{
-		ViewTable();
-		return AsUsual(this);
-	}
-
-	// The form view: the current record.
-	[XSharp.Internal.ClipperCallingConvention(new string[] { })]
-	public virtual __Usual Rôzne_Obraz(params __Usual[] s)
-	{
-		ViewForm();
-		return AsUsual(this);
-	}
-
-	// Closes the window.
-	[XSharp.Internal.ClipperCallingConvention(new string[] { "uRet" })]
-	public virtual __Usual _Návrat(params __Usual[] s)
-	{
-		Close();
-		return __Usual._NIL;
 	}
 
 	[XSharp.Internal.ClipperCallingConvention(new string[] { "oMouseEvent" })]
