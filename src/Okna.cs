@@ -6,6 +6,8 @@ using G = Global.Functions;
 /// and keeps the journal of every change.</summary>
 public class ShellOkno : VO.ShellWindow
 {
+	private const int WarningBox = 48;
+
 	public ShellOkno() : base(__Usual._NIL)
 	{
 		Caption = "Poplatky";
@@ -38,9 +40,7 @@ public class ShellOkno : VO.ShellWindow
 
 	public void WarningMessage(string cCaption, string cText)
 	{
-		VO.TextBox oXL = new VO.TextBox(new __Usual(this), cCaption, cText);
-		oXL.Type = 48;
-		oXL.Show();
+		Util.Box(cCaption, cText, WarningBox);
 	}
 }
 

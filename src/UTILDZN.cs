@@ -11,7 +11,8 @@ namespace UTILDZN
 		private const int YesNoQuestionBox = 36;
 		private const int ReplyYes = 6;
 
-		private static int Box(string cCaption, string cText, int nType)
+		/// <summary>A box over the shell window; answers the button's number.</summary>
+		internal static int Box(string cCaption, string cText, int nType)
 		{
 			VO.TextBox oXL = new VO.TextBox(new __Usual(G.oShellOkno), cCaption, cText);
 			oXL.Type = nType;
