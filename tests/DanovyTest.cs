@@ -17,8 +17,7 @@ public class DanovyTest : Okno
 		Menu("Daňový", "Yes");
 
 		Assert.Equal(new[] { "1001", "1001" }, Riadky("select rodcis from verejne2026 order by tmst"));
-		Assert.Equal(new[] { "2026-01-01 10:00:00.0002|ADM|1001|N|*|VEREJNE2026|12.50||0.00" },
-			Riadky("select tmst,ccode,rodcis,typ,druh,tabulka,hodnota7,hodnota8,hodnota9 from zurnal"));
+		Assert.Equal(new[] { "2026-01-01 10:00:00.0002|ADM|1001|N|*|VEREJNE2026|12.50||0.00" }, Zurnal);
 		Assert.Equal("2026-01-01 10:00:00.0002", Pole("tmst"));
 		Assert.Equal("1001", Pole("rodcis"));
 	}
@@ -30,8 +29,7 @@ public class DanovyTest : Okno
 		Menu("Nedaňový", "Yes");
 
 		Assert.Equal(new[] { "-1001", "-1001" }, Riadky("select rodcis from verejne2026 order by tmst"));
-		Assert.Equal(new[] { "2026-01-01 10:00:00.0001|ADM|1001|V|*|VEREJNE2026|0.00||12.50" },
-			Riadky("select tmst,ccode,rodcis,typ,druh,tabulka,hodnota7,hodnota8,hodnota9 from zurnal"));
+		Assert.Equal(new[] { "2026-01-01 10:00:00.0001|ADM|1001|V|*|VEREJNE2026|0.00||12.50" }, Zurnal);
 		Assert.Equal("2026-01-01 10:00:00.0001", Pole("tmst"));
 	}
 
@@ -46,7 +44,7 @@ public class DanovyTest : Okno
 
 		Assert.Equal(new[] { "1001:OK", "-1001:OK", "Varovanie:No" }, Boxy);
 		Assert.Equal(new[] { "1001", "-1001" }, Riadky("select rodcis from verejne2026 order by tmst"));
-		Assert.Empty(Riadky("select * from zurnal"));
+		Assert.Empty(Zurnal);
 	}
 
 	[Fact]
@@ -58,6 +56,6 @@ public class DanovyTest : Okno
 
 		Assert.Equal(new[] { "Varovanie:Yes", "Chyba SQL:OK" }, Boxy);
 		Assert.Equal(new[] { "1001", "-1001" }, Riadky("select rodcis from verejne2026 order by tmst"));
-		Assert.Empty(Riadky("select * from zurnal"));
+		Assert.Empty(Zurnal);
 	}
 }

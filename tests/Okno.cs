@@ -56,6 +56,12 @@ public abstract class Okno : IDisposable
 		return rows;
 	}
 
+	/// <summary>The journal's rows.</summary>
+	protected static List<string> Zurnal
+	{
+		get { return Riadky("select tmst,ccode,rodcis,typ,druh,tabulka,hodnota7,hodnota8,hodnota9 from zurnal"); }
+	}
+
 	protected static void Zaznam(string tmst, int rodcis, int rodcis1 = 0, string tabulka = "verejne2026")
 	{
 		Sql($"insert into {tabulka} (tmst,rodcis,rodcis1,priezvisko,prav,p_dan,id_ulica,lozkokap) values ('{tmst}',{rodcis},{rodcis1},'Novák','FO',12.50,77,55)");

@@ -17,8 +17,7 @@ public class VymazTest : Okno
 		Menu("Vymaž vetu", "Yes");
 
 		Assert.Equal(new[] { "2026-01-01 10:00:00.0001", "2026-01-01 10:00:00.0003" }, Riadky("select tmst from verejne2026 order by tmst"));
-		Assert.Equal(new[] { "2026-01-01 10:00:00.0002|ADM|-1001|V|M|Rozvoj|0.00||12.50" },
-			Riadky("select tmst,ccode,rodcis,typ,druh,tabulka,hodnota7,hodnota8,hodnota9 from zurnal"));
+		Assert.Equal(new[] { "2026-01-01 10:00:00.0002|ADM|-1001|V|M|Rozvoj|0.00||12.50" }, Zurnal);
 		Assert.Equal("2026-01-01 10:00:00.0003", Pole("tmst"));
 	}
 

@@ -20,8 +20,7 @@ public class ZmenaVlastnikaTest : Okno
 
 		Assert.Equal(new[] { "2026-01-01 10:00:00.0111|2002|Horváth|PO|5" },
 			Riadky("select tmst,rodcis,priezvisko,prav,rodcis1 from verejne2026 where tmst like '%111'"));
-		Assert.Equal(new[] { "2026-01-01 10:00:00.0001|ADM|1001|U|Z|VEREJNE2026|2002.00||" },
-			Riadky("select tmst,ccode,rodcis,typ,druh,tabulka,hodnota7,hodnota8,hodnota9 from zurnal"));
+		Assert.Equal(new[] { "2026-01-01 10:00:00.0001|ADM|1001|U|Z|VEREJNE2026|2002.00||" }, Zurnal);
 		Assert.Equal("2026-01-01 10:00:00.0002", Pole("tmst"));
 	}
 
@@ -35,7 +34,7 @@ public class ZmenaVlastnikaTest : Okno
 
 		Assert.Equal(new[] { "Zmena vlastníka:OK", "Zmena vlastníka:OK", " 4004:OK", "Zmena vlastníka:OK", " 3003:OK" }, Boxy);
 		Assert.Equal(new[] { "1001", "-1001", "2002", "2002" }, Riadky("select rodcis from verejne2026 order by tmst"));
-		Assert.Empty(Riadky("select * from zurnal"));
+		Assert.Empty(Zurnal);
 	}
 
 	[Fact]
