@@ -50,7 +50,7 @@ public partial class W_Verejne : VO.DataWindow
 
 		oXL = new VO.TextBox(Owner, "Varovanie", "Chceš skutočne nastaviť nedaňový objekt ako daňový ?");
 		oXL.Type = YesNoQuestionBox;
-		if ((int)oXL.Show() != ReplyYes)
+		if (oXL.Show() != ReplyYes)
 		{
 			return __Usual._NIL;
 		}
@@ -91,7 +91,7 @@ public partial class W_Verejne : VO.DataWindow
 
 		oXL = new VO.TextBox(Owner, "Varovanie", "Chceš skutočne nastaviť objekt ako nedaňový ?");
 		oXL.Type = YesNoQuestionBox;
-		if ((int)oXL.Show() != ReplyYes)
+		if (oXL.Show() != ReplyYes)
 		{
 			return __Usual._NIL;
 		}
@@ -124,8 +124,8 @@ public partial class W_Verejne : VO.DataWindow
 		newrec = (int)ServerGet("RecCount");
 
 		odial = new Dialog(AsUsual(this));
-		((VO.Window)odial).Origin = AsUsual(new VO.Point(70, 65));
-		((VO.Window)odial).Show();
+		odial.Origin = AsUsual(new VO.Point(70, 65));
+		odial.Show();
 		// An empty P_RODCIS means the dialog gave no payer, so nothing changes.
 		if (RT.Empty(odial.P_RODCIS))
 		{
@@ -136,20 +136,20 @@ public partial class W_Verejne : VO.DataWindow
 		cSelQry = "select priezvisko,prav from evidpopl where rodcis=" + RT.Str(nRow);
 		// The payer must also appear in G_DBESKRATKA with the first G_INDKS value, otherwise it
 		// counts as missing.
-		cSelQry = cSelQry + " and rodcis in (select rodcis from " + G.G_DBESKRATKA + " where ks='" + (string)G.G_INDKS[0] + "')";
+		cSelQry = cSelQry + " and rodcis in (select rodcis from " + G.G_DBESKRATKA + " where ks='" + G.G_INDKS[0] + "')";
 		oSel = new VO.SQLSelect(cSelQry, AsUsual(G.oSpojenie1));
 		oSel.Execute();
 		Util.ShowSelError_xide(false, false, AsUsual(oSel));
 
-		if ((bool)((VO.DataServer)oSel).BoF && (bool)((VO.DataServer)oSel).EoF)
+		if (oSel.BoF && oSel.EoF)
 		{
-			RT.Send(Owner, "WarningMessage", RT.Str(nRow, 5), "Var.symbol neexistuje v poplatku" + (string)G.G_FORMAT[0]);
-			((VO.DataServer)oSel).Close();
+			RT.Send(Owner, "WarningMessage", RT.Str(nRow, 5), "Var.symbol neexistuje v poplatku" + G.G_FORMAT[0]);
+			oSel.Close();
 			return __Usual._NIL;
 		}
-		cRc = (string)((VO.DataServer)oSel).FIELDGET(new __Symbol("PRIEZVISKO"));
-		ret = (string)((VO.DataServer)oSel).FIELDGET(new __Symbol("PRAV"));
-		((VO.DataServer)oSel).Close();
+		cRc = (string)oSel.FIELDGET(new __Symbol("PRIEZVISKO"));
+		ret = (string)oSel.FIELDGET(new __Symbol("PRAV"));
+		oSel.Close();
 
 		tm = (string)ServerGet("tmst");
 		// The new key reuses the first 21 characters of the old tmst and swaps the tail; if the
@@ -168,20 +168,20 @@ public partial class W_Verejne : VO.DataWindow
 			// The bin id is read before the update, while the record still carries the old tmst.
 			ab = (int)Util.SelectValueNumeric("ODPADY" + G.G_ROK, "lozkokap", "tmst='" + SqlText(tm) + "'");
 
-			if (!(bool)Util.OznamOtazka("Prevod nádoby",
+			if (!Util.OznamOtazka("Prevod nádoby",
 				"Chceš naozaj preniesť nádobu " + Core.AllTrim(RT.Str(ab)) + " na poplatníka " + Core.AllTrim(RT.Str(nRow)) + "/" + Core.AllTrim(cRc) + " ? "))
 			{
 				return __Usual._NIL;
 			}
 		}
 
-		cQry = "update " + (string)G.G_FORMAT[0] + " set rodcis=" + Core.AllTrim(RT.Str(nRow));
+		cQry = "update " + G.G_FORMAT[0] + " set rodcis=" + Core.AllTrim(RT.Str(nRow));
 		cQry += ",priezvisko='" + SqlText(cRc) + "'";
 		cQry += ",prav='" + SqlText(ret) + "'";
 		// rodcis1 becomes one past the highest rodcis1 the new payer already holds, or 0 when the
 		// payer has none, so the moved record gets the next sequence number, e.g. existing 0 and 1
 		// give 2.
-		cQry += ",rodcis1=(select case when max(rodcis1) is null then 0 else max(rodcis1)+1 end from " + (string)G.G_FORMAT[0] + " where rodcis=" + Core.AllTrim(RT.Str(nRow)) + ")";
+		cQry += ",rodcis1=(select case when max(rodcis1) is null then 0 else max(rodcis1)+1 end from " + G.G_FORMAT[0] + " where rodcis=" + Core.AllTrim(RT.Str(nRow)) + ")";
 		cQry += ",tmst='" + SqlText(tmNew) + "'";
 		cQry += " where tmst='" + SqlText((string)ServerGet("tmst")) + "'";
 
@@ -232,7 +232,7 @@ public partial class W_Verejne : VO.DataWindow
 
 		oXL = new VO.TextBox(Owner, "Vymazanie", "Skutocne chceš vymazať ?");
 		oXL.Type = YesNoQuestionBox;
-		if ((int)oXL.Show() != ReplyYes)
+		if (oXL.Show() != ReplyYes)
 		{
 			return __Usual._NIL;
 		}
@@ -255,7 +255,7 @@ public partial class W_Verejne : VO.DataWindow
 				RT.Send(Server, "skip", -1);
 			}
 		}
-		cSql = "delete from " + (string)G.G_FORMAT[0] + " where tmst='" + SqlText(tm) + "'";
+		cSql = "delete from " + G.G_FORMAT[0] + " where tmst='" + SqlText(tm) + "'";
 
 		ret = (bool)RT.Send(Owner, "StmtExec", cSql);
 		if (!ret)
