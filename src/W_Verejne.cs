@@ -183,7 +183,7 @@ public partial class W_Verejne : VO.DataWindow
 		// give 2.
 		cQry += ",rodcis1=(select case when max(rodcis1) is null then 0 else max(rodcis1)+1 end from " + G.G_FORMAT[0] + " where rodcis=" + Core.AllTrim(RT.Str(nRow)) + ")";
 		cQry += ",tmst='" + SqlText(tmNew) + "'";
-		cQry += " where tmst='" + SqlText((string)ServerGet("tmst")) + "'";
+		cQry += " where tmst='" + SqlText(tm) + "'";
 
 		if (!(bool)RT.Send(Owner, "StmtExec", cQry))
 		{
@@ -191,7 +191,7 @@ public partial class W_Verejne : VO.DataWindow
 			return false;
 		}
 
-		if (G.G_VERSION == "Velrifen" && __Usual.__InexactEquals(G.G_FORMAT_BEZ_ROK[0], "ODPADY"))
+		if (lOdpady)
 		{
 			// Rows linked by the old tmst are pointed at tmNew, and the bin and property are given
 			// stav 'Z'.
@@ -225,7 +225,6 @@ public partial class W_Verejne : VO.DataWindow
 		string tm = "";
 		string tm2 = "";
 		VO.TextBox oXL;
-		bool ret;
 		__Usual uc = ServerGet("RecCount");
 
 		uc2 = (int)ServerGet("rodcis");
@@ -257,8 +256,7 @@ public partial class W_Verejne : VO.DataWindow
 		}
 		cSql = "delete from " + G.G_FORMAT[0] + " where tmst='" + SqlText(tm) + "'";
 
-		ret = (bool)RT.Send(Owner, "StmtExec", cSql);
-		if (!ret)
+		if (!(bool)RT.Send(Owner, "StmtExec", cSql))
 		{
 			RT.Send(AsUsual(G.oHodinyOkno), "hide");
 			RT.Send(Owner, "Rollback");
