@@ -1,6 +1,6 @@
 namespace Global
 {
-	/// <summary>The program's globals; Y42_Verejne.Functions.l() loads them from the settings.</summary>
+	/// <summary>The program's globals; Y42_Verejne.Functions.NacitajNastavenia() loads them from the settings.</summary>
 	public static class Functions
 	{
 		/// <summary>The fee table of the year: G_FORMAT_BEZ_ROK[0] + G_ROK, as G_FORMAT[0].</summary>

@@ -8,6 +8,6 @@ internal static class Module1
 	/// </summary>
 	public static void RunInitProcs()
 	{
-		Y42_Verejne.Functions.l();
+		Y42_Verejne.Functions.NacitajNastavenia();
 	}
 }

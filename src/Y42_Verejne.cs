@@ -19,7 +19,7 @@ namespace Y42_Verejne
 		}
 
 		/// <summary>The init procedure: loads the globals from the settings.</summary>
-		public static void l()
+		public static void NacitajNastavenia()
 		{
 			NameValueCollection oSet = ConfigurationManager.AppSettings;
 

@@ -28,7 +28,7 @@ public abstract class Okno : IDisposable
 			" insert into eskratka values (1001,'1'),(2002,'1'),(3003,'2'),(5005,'1')");
 		oTimer.Tick += (s, e) => Odpovedz();
 		oTimer.Start();
-		Y42_Verejne.Functions.l();
+		Y42_Verejne.Functions.NacitajNastavenia();
 	}
 
 	protected static void Sql(string cSql)
