@@ -14,9 +14,9 @@ namespace UTILDZN
 		/// <summary>A box over the shell window; answers the button's number.</summary>
 		internal static int Box(string cCaption, string cText, int nType)
 		{
-			VO.TextBox oXL = new VO.TextBox(new __Usual(G.oShellOkno), cCaption, cText);
-			oXL.Type = nType;
-			return oXL.Show();
+			VO.TextBox oBox = new VO.TextBox(new __Usual(G.oShellOkno), cCaption, cText);
+			oBox.Type = nType;
+			return oBox.Show();
 		}
 
 		/// <summary>An information box with the number as its caption.</summary>

@@ -34,7 +34,7 @@ public partial class W_Verejne : VO.DataWindow
 	public virtual __Usual ZmenaObjektuNaDanovyPopl(params __Usual[] s)
 	{
 		int rodcis, recn;
-		VO.TextBox oXL;
+		VO.TextBox oBox;
 		string cSql;
 
 		rodcis = (int)ServerField("RODCIS");
@@ -48,9 +48,9 @@ public partial class W_Verejne : VO.DataWindow
 			return __Usual._NIL;
 		}
 
-		oXL = new VO.TextBox(Owner, "Varovanie", "Chceš skutočne nastaviť nedaňový objekt ako daňový ?");
-		oXL.Type = YesNoQuestionBox;
-		if (oXL.Show() != ReplyYes)
+		oBox = new VO.TextBox(Owner, "Varovanie", "Chceš skutočne nastaviť nedaňový objekt ako daňový ?");
+		oBox.Type = YesNoQuestionBox;
+		if (oBox.Show() != ReplyYes)
 		{
 			return __Usual._NIL;
 		}
@@ -77,7 +77,7 @@ public partial class W_Verejne : VO.DataWindow
 	public virtual __Usual ZmenaObjektuNaNedanovyPopl(params __Usual[] s)
 	{
 		int rodcis, recn;
-		VO.TextBox oXL;
+		VO.TextBox oBox;
 		string cSql;
 
 		rodcis = (int)ServerField("RODCIS");
@@ -89,9 +89,9 @@ public partial class W_Verejne : VO.DataWindow
 			return __Usual._NIL;
 		}
 
-		oXL = new VO.TextBox(Owner, "Varovanie", "Chceš skutočne nastaviť objekt ako nedaňový ?");
-		oXL.Type = YesNoQuestionBox;
-		if (oXL.Show() != ReplyYes)
+		oBox = new VO.TextBox(Owner, "Varovanie", "Chceš skutočne nastaviť objekt ako nedaňový ?");
+		oBox.Type = YesNoQuestionBox;
+		if (oBox.Show() != ReplyYes)
 		{
 			return __Usual._NIL;
 		}
@@ -114,14 +114,14 @@ public partial class W_Verejne : VO.DataWindow
 	[XSharp.Internal.ClipperCallingConvention(new string[] { "pov_rodcis" })]
 	public virtual __Usual PoplZmenaVlastnika(params __Usual[] s)
 	{
-		string cQry, cSelQry, cRc, ret, tm, tmNew;
+		string cQry, cSelQry, cPriezvisko, cPrav, tm, tmNew;
 		VO.SQLSelect oSel;
 		Dialog odial;
-		int newrec, nRow;
-		int ab = 0, ic = 0;
+		int nRecCount, nRodcis;
+		int nNadoba = 0, nNehnutelnost = 0;
 		bool lOdpady;
 
-		newrec = (int)ServerGet("RecCount");
+		nRecCount = (int)ServerGet("RecCount");
 
 		odial = new Dialog(AsUsual(this));
 		odial.Origin = AsUsual(new VO.Point(70, 65));
@@ -131,9 +131,9 @@ public partial class W_Verejne : VO.DataWindow
 		{
 			return __Usual._NIL;
 		}
-		nRow = odial.P_RODCIS;
+		nRodcis = odial.P_RODCIS;
 
-		cSelQry = "select priezvisko,prav from evidpopl where rodcis=" + RT.Str(nRow);
+		cSelQry = "select priezvisko,prav from evidpopl where rodcis=" + RT.Str(nRodcis);
 		// The payer must also appear in G_DBESKRATKA with the first G_INDKS value, otherwise it
 		// counts as missing.
 		cSelQry = cSelQry + " and rodcis in (select rodcis from " + G.G_DBESKRATKA + " where ks='" + G.G_INDKS[0] + "')";
@@ -143,12 +143,12 @@ public partial class W_Verejne : VO.DataWindow
 
 		if (oSel.BoF && oSel.EoF)
 		{
-			RT.Send(Owner, "WarningMessage", RT.Str(nRow, 5), "Var.symbol neexistuje v poplatku" + G.G_FORMAT[0]);
+			RT.Send(Owner, "WarningMessage", RT.Str(nRodcis, 5), "Var.symbol neexistuje v poplatku" + G.G_FORMAT[0]);
 			oSel.Close();
 			return __Usual._NIL;
 		}
-		cRc = (string)oSel.FIELDGET(new __Symbol("PRIEZVISKO"));
-		ret = (string)oSel.FIELDGET(new __Symbol("PRAV"));
+		cPriezvisko = (string)oSel.FIELDGET(new __Symbol("PRIEZVISKO"));
+		cPrav = (string)oSel.FIELDGET(new __Symbol("PRAV"));
 		oSel.Close();
 
 		tm = (string)ServerGet("tmst");
@@ -164,24 +164,24 @@ public partial class W_Verejne : VO.DataWindow
 		lOdpady = G.G_VERSION == "Velrifen" && __Usual.__InexactEquals(G.G_FORMAT_BEZ_ROK[0], "ODPADY");
 		if (lOdpady)
 		{
-			ic = (int)ServerGet("id_ulica");
+			nNehnutelnost = (int)ServerGet("id_ulica");
 			// The bin id is read before the update, while the record still carries the old tmst.
-			ab = (int)Util.SelectValueNumeric("ODPADY" + G.G_ROK, "lozkokap", "tmst='" + SqlText(tm) + "'");
+			nNadoba = (int)Util.SelectValueNumeric("ODPADY" + G.G_ROK, "lozkokap", "tmst='" + SqlText(tm) + "'");
 
 			if (!Util.OznamOtazka("Prevod nádoby",
-				"Chceš naozaj preniesť nádobu " + Core.AllTrim(RT.Str(ab)) + " na poplatníka " + Core.AllTrim(RT.Str(nRow)) + "/" + Core.AllTrim(cRc) + " ? "))
+				"Chceš naozaj preniesť nádobu " + Core.AllTrim(RT.Str(nNadoba)) + " na poplatníka " + Core.AllTrim(RT.Str(nRodcis)) + "/" + Core.AllTrim(cPriezvisko) + " ? "))
 			{
 				return __Usual._NIL;
 			}
 		}
 
-		cQry = "update " + G.G_FORMAT[0] + " set rodcis=" + Core.AllTrim(RT.Str(nRow));
-		cQry += ",priezvisko='" + SqlText(cRc) + "'";
-		cQry += ",prav='" + SqlText(ret) + "'";
+		cQry = "update " + G.G_FORMAT[0] + " set rodcis=" + Core.AllTrim(RT.Str(nRodcis));
+		cQry += ",priezvisko='" + SqlText(cPriezvisko) + "'";
+		cQry += ",prav='" + SqlText(cPrav) + "'";
 		// rodcis1 becomes one past the highest rodcis1 the new payer already holds, or 0 when the
 		// payer has none, so the moved record gets the next sequence number, e.g. existing 0 and 1
 		// give 2.
-		cQry += ",rodcis1=(select case when max(rodcis1) is null then 0 else max(rodcis1)+1 end from " + G.G_FORMAT[0] + " where rodcis=" + Core.AllTrim(RT.Str(nRow)) + ")";
+		cQry += ",rodcis1=(select case when max(rodcis1) is null then 0 else max(rodcis1)+1 end from " + G.G_FORMAT[0] + " where rodcis=" + Core.AllTrim(RT.Str(nRodcis)) + ")";
 		cQry += ",tmst='" + SqlText(tmNew) + "'";
 		cQry += " where tmst='" + SqlText(tm) + "'";
 
@@ -196,15 +196,15 @@ public partial class W_Verejne : VO.DataWindow
 			// Rows linked by the old tmst are pointed at tmNew, and the bin and property are given
 			// stav 'Z'.
 			Util.UpdateTable("ESONA_NADOBY1", "tmstOdpady='" + SqlText(tmNew) + "'", "tmstOdpady='" + SqlText(tm) + "'", true);
-			Util.UpdateTable("ESONA_NADOBY", "stav='Z'", "IdOdpadovaNadoba=" + Core.AllTrim(RT.Str(ab)), true);
+			Util.UpdateTable("ESONA_NADOBY", "stav='Z'", "IdOdpadovaNadoba=" + Core.AllTrim(RT.Str(nNadoba)), true);
 			Util.UpdateTable("ESONA_NEHNUTELNOSTI1", "tmstOdpady='" + SqlText(tmNew) + "'", "tmstOdpady='" + SqlText(tm) + "'", true);
-			Util.UpdateTable("ESONA_NEHNUTELNOSTI", "stav='Z'", "IdNehnutelnost=" + Core.AllTrim(RT.Str(ic)), true);
+			Util.UpdateTable("ESONA_NEHNUTELNOSTI", "stav='Z'", "IdNehnutelnost=" + Core.AllTrim(RT.Str(nNehnutelnost)), true);
 		}
 
-		RT.Send(Owner, "P_Zurnal", ServerGet("tmst"), G.CCODE, ServerGet("rodcis"), "U", "Z", G.G_FORMAT[0], nRow);
+		RT.Send(Owner, "P_Zurnal", ServerGet("tmst"), G.CCODE, ServerGet("rodcis"), "U", "Z", G.G_FORMAT[0], nRodcis);
 		RT.Send(Owner, "Commit");
 		// With a single record in the window the window is closed instead of reopened.
-		if (newrec == 1)
+		if (nRecCount == 1)
 		{
 			_Návrat();
 		}
@@ -220,18 +220,18 @@ public partial class W_Verejne : VO.DataWindow
 	{
 		__Usual nOldRecno = ServerGet("RECNO");
 		string cSql = "";
-		int uc2;
+		int rodcis;
 		__Usual pDan = ServerGet("p_dan");
 		string tm = "";
-		string tm2 = "";
-		VO.TextBox oXL;
-		__Usual uc = ServerGet("RecCount");
+		string tmNext = "";
+		VO.TextBox oBox;
+		__Usual nRecCount = ServerGet("RecCount");
 
-		uc2 = (int)ServerGet("rodcis");
+		rodcis = (int)ServerGet("rodcis");
 
-		oXL = new VO.TextBox(Owner, "Vymazanie", "Skutocne chceš vymazať ?");
-		oXL.Type = YesNoQuestionBox;
-		if (oXL.Show() != ReplyYes)
+		oBox = new VO.TextBox(Owner, "Vymazanie", "Skutocne chceš vymazať ?");
+		oBox.Type = YesNoQuestionBox;
+		if (oBox.Show() != ReplyYes)
 		{
 			return __Usual._NIL;
 		}
@@ -240,16 +240,16 @@ public partial class W_Verejne : VO.DataWindow
 		tm = (string)ServerGet("tmst");
 		// The neighbouring record's tmst is kept so the window can reopen there after the delete;
 		// "EOF" is used when the last record is deleted.
-		if (__Usual.__InexactEquals(nOldRecno, uc))
+		if (__Usual.__InexactEquals(nOldRecno, nRecCount))
 		{
-			tm2 = "EOF";
+			tmNext = "EOF";
 		}
 		else
 		{
 			RT.Send(Server, "skip");
 			if (!(bool)ServerGet("EOF"))
 			{
-				tm2 = (string)ServerGet("tmst");
+				tmNext = (string)ServerGet("tmst");
 				// Moves back so the record being deleted is still current when its tmst is read.
 				RT.Send(Server, "skip", -1);
 			}
@@ -262,19 +262,19 @@ public partial class W_Verejne : VO.DataWindow
 			RT.Send(Owner, "Rollback");
 			return __Usual._NIL;
 		}
-		uc = uc - 1;
-		RT.Send(Owner, "P_Zurnal", tm, G.CCODE, uc2, "V", "M", "Rozvoj", 0, __Usual._NIL, pDan);
+		nRecCount = nRecCount - 1;
+		RT.Send(Owner, "P_Zurnal", tm, G.CCODE, rodcis, "V", "M", "Rozvoj", 0, __Usual._NIL, pDan);
 		RT.Send(Owner, "Commit");
 
 		// When no records remain the window is closed with -1 instead of reopened.
-		if (__Usual.__InexactEquals(uc, 0))
+		if (__Usual.__InexactEquals(nRecCount, 0))
 		{
 			RT.Send(AsUsual(G.oHodinyOkno), "hide");
 			_Návrat(-1);
 			return __Usual._NIL;
 		}
 
-		Util.SP4_ReOpenDzNOkno(__Usual._NIL, tm2, AsUsual(this));
+		Util.SP4_ReOpenDzNOkno(__Usual._NIL, tmNext, AsUsual(this));
 		RT.Send(AsUsual(G.oHodinyOkno), "hide");
 
 		return AsUsual(this);
